@@ -28,10 +28,10 @@ namespace forced_cancel
 
             // The whole argument string is one name, so "a b" matches a process named "a b", and
             // GetProcessesByName expects it without ".exe".
-            Process[] Process = System.Diagnostics.Process.GetProcessesByName(Conversions.ToString(Command));
+            Process[] Processes = Process.GetProcessesByName(Conversions.ToString(Command));
 
 
-            foreach (System.Diagnostics.Process p in Process)
+            foreach (Process p in Processes)
             {
                 // Kill throws when access is denied or the process has exited, which ends the loop
                 // and leaves later matches running.
